@@ -1,8 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using Util.Text;
 using Microsoft.Win32;
-using Setup;
 using Util;
 
 namespace PrivacyMaster.Engine
@@ -10,6 +9,13 @@ namespace PrivacyMaster.Engine
     [Serializable]
     public class YahooScanner : ImScanner
     {
+        public YahooScanner()
+        {
+            Folders = new List<string>()
+            {
+                System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Yahoo!", "Messenger", "Profiles")
+            };
+        }
         public override bool Analyse()
         {
             // The base class does the collection; this override only adds a log line with Count.
@@ -18,12 +24,11 @@ namespace PrivacyMaster.Engine
             return true;
         }
         /// <summary>
-        /// Nothing is removed here: No is reset and zero is always reported as deleted.
+        /// Removes the archive files the last Analyse found and reports how many were deleted.
         /// </summary>
         public override int Delete()
         {
-            No = 0;
-            return 0;
+            return base.Delete();
         }
         /// <summary>
         /// The serialize name is "YahooMSN", shared with nothing else shown here.

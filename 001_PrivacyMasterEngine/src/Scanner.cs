@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using PrivacyMaster.Engine;
 using Util;
-using Util.Text;
 using Microsoft.Win32;
-using Setup;
 using System.Timers;
 
 namespace PrivacyMaster.Engine
@@ -45,5 +43,50 @@ namespace PrivacyMaster.Engine
         Passwords = 0x00000008,
         Profiles = 0x00000010,
         LocalTraceFiles = 0x00000020,
+    }
+
+    /// <summary>
+    /// Analyse collects the items a scanner finds; Delete removes them. Count is what the last
+    /// Analyse found, No what is still waiting to be deleted.
+    /// </summary>
+    [Serializable]
+    public abstract class Scanner
+    {
+        private readonly List<object> items = new List<object>();
+
+        public int Count { get; protected set; }
+        public int No { get; protected set; }
+        public abstract string SerializeFileName { get; }
+
+        public virtual bool Analyse()
+        {
+            items.Clear();
+            items.AddRange(Collect());
+            Count = No = items.Count;
+            return true;
+        }
+
+        /// <summary>
+        /// Returns how many of the collected items were removed.
+        /// </summary>
+        public virtual int Delete()
+        {
+            int before = items.Count;
+            items.RemoveAll(Remove);
+            No = items.Count;
+            return before - No;
+        }
+
+        protected abstract IEnumerable<object> Collect();
+
+        /// <summary>
+        /// True when the item was removed; an item already gone is not counted.
+        /// </summary>
+        protected abstract bool Remove(object item);
+
+        public static string SerializeName(string folder, string name)
+        {
+            return System.IO.Path.Combine(folder, name);
+        }
     }
 }

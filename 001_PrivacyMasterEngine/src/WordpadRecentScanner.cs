@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Util.Text;
 using Microsoft.Win32;
-using Setup;
 using Util;
 
 
