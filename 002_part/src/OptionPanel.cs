@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PrivacyMaster
+{
+    public class OptionPanel : Panel
+    {
+    }
+}
