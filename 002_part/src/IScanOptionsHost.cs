@@ -1,0 +1,6 @@
+namespace PrivacyMaster
+{
+    public interface IScanOptionsHost
+    {
+    }
+}
