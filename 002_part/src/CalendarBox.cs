@@ -62,27 +62,9 @@ namespace PrivacyMaster
         }
     }
 
-    public class CalendarHeader
-    {
-        public Color BackColor1 { get; set; }
-        public Color BackColor2 { get; set; }
-        public Font Font { get; set; }
-        public Color TextColor { get; set; }
-        public ButtonAlignment Align { get; set; }
-        public bool ShowNavigation { get; set; }
-    }
-
-    public class CalendarFooter
-    {
-        public Color BackColor1 { get; set; }
-        public Color BackColor2 { get; set; }
-        public Font Font { get; set; }
-        public Color TextColor { get; set; }
-        public DisplayMode DisplayStyle { get; set; }
-    }
-
     /// <summary>
-    /// Style of the weekday row and of the week numbers.
+    /// Style of a band of the calendar: the weekday row and the week numbers, and the base of the
+    /// header and footer styles.
     /// </summary>
     public class CalendarBand
     {
@@ -91,6 +73,17 @@ namespace PrivacyMaster
         public Color BorderColor { get; set; }
         public Font Font { get; set; }
         public Color TextColor { get; set; }
+    }
+
+    public class CalendarHeader : CalendarBand
+    {
+        public ButtonAlignment Align { get; set; }
+        public bool ShowNavigation { get; set; }
+    }
+
+    public class CalendarFooter : CalendarBand
+    {
+        public DisplayMode DisplayStyle { get; set; }
     }
 
     public class CalendarPadding

@@ -40,6 +40,7 @@ namespace PrivacyMaster.Tests
             ClickDay(view.calendarPopup, 0, 3);
 
             Assert.Equal(new DateTime(2015, 7, 1), view.toDateBox.Value.Date);
+            Assert.True(view.toDateBox.Checked);
             Assert.Equal(from, view.fromDateBox.Value);
             Assert.False(view.calendarPopup.Visible);
         }

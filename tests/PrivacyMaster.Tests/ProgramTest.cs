@@ -99,17 +99,27 @@ namespace PrivacyMaster.Tests
         /// </summary>
         protected static void AnswerNextInputBox(string answer)
         {
+            OnNextDialog(box =>
+            {
+                box.Controls.OfType<TextBox>().Single().Text = answer;
+                box.AcceptButton.PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Hands the next modal dialog that opens to answer, which must close it.
+        /// </summary>
+        protected static void OnNextDialog(Action<Form> answer)
+        {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(form => form.Modal);
-                if (box == null)
+                Form dialog = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(form => form.Modal);
+                if (dialog != null)
                 {
-                    return;
+                    timer.Dispose();
+                    answer(dialog);
                 }
-                timer.Dispose();
-                box.Controls.OfType<TextBox>().Single().Text = answer;
-                box.AcceptButton.PerformClick();
             };
             timer.Start();
         }

@@ -25,6 +25,23 @@ namespace PrivacyMaster.Tests
         }
 
         [Fact]
+        public void HelpButtonExplainsThePageInAMessageBox()
+        {
+            ScanOptionsView view = Start().OptionsView;
+            view.Button_Protect.PerformClick();
+            string caption = null;
+            OnNextDialog(dialog =>
+            {
+                caption = dialog.Text;
+                dialog.Close();
+            });
+
+            Click(view.scheduleHelpButton);
+
+            Assert.Equal(view.ProductName, caption);
+        }
+
+        [Fact]
         public void SaveStoresThePageWithItsTargetsAndARestartShowsIt()
         {
             MainForm form = Start();
