@@ -17,14 +17,10 @@ namespace PrivacyMaster
 
         public void Reload(MainForm owner)
         {
-            Browsers selected = selection();
             Items.Clear();
-            foreach (Browsers browser in MainForm.KnownBrowsers)
+            foreach (Browsers browser in MainForm.KnownBrowsersIn(selection()))
             {
-                if ((selected & browser) != 0)
-                {
-                    Items.Add(browser);
-                }
+                Items.Add(browser);
             }
         }
     }

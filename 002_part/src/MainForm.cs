@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PrivacyMaster
@@ -42,6 +43,14 @@ namespace PrivacyMaster
         public ScanOptionsView OptionsView { get; private set; }
 
         public ViewSet Views { get; private set; }
+
+        /// <summary>
+        /// The known browsers that browsers holds, in their usual order.
+        /// </summary>
+        public static Browsers[] KnownBrowsersIn(Browsers browsers)
+        {
+            return KnownBrowsers.Where(browser => (browsers & browser) != 0).ToArray();
+        }
 
         public Browsers GetSelectedBrowsers()
         {

@@ -397,7 +397,7 @@ public sealed partial class ScanOptionsView
     /// </summary>
     private void FillBrowserList(MainForm owner, Browsers chosen)
     {
-        Browsers[] offered = MainForm.KnownBrowsers.Where(browser => (owner.GetSelectedBrowsers() & browser) != 0).ToArray();
+        Browsers[] offered = MainForm.KnownBrowsersIn(owner.GetSelectedBrowsers());
         this.dropDownList.Items.Clear();
         foreach (Browsers browser in offered)
         {
