@@ -19,9 +19,12 @@ namespace PrivacyMaster
             checkBox.Dock = DockStyle.Left;
             checkBox.Width = 20;
             checkBox.Visible = false;
+            checkBox.CheckedChanged += (sender, e) => CheckedChanged?.Invoke(this, e);
             Controls.Add(checkBox);
             Value = DateTime.Today;
         }
+
+        public event EventHandler CheckedChanged;
 
         public DateTime Value
         {

@@ -167,6 +167,14 @@ public sealed partial class ScanOptionsView
             { this.scheduleOtherTargetCheck, Selection.Passwords },
             { this.scheduleExtraTargetCheck, Selection.Profiles },
         };
+        foreach (OptionCheckBox day in this.scheduleDays)
+        {
+            day.CheckedChanged += this.ScheduleSettings_Changed;
+        }
+        this.scheduleDefaultCheck.CheckedChanged += this.ScheduleSettings_Changed;
+        this.scheduleTimePicker.ValueChanged += this.ScheduleSettings_Changed;
+        this.fromDateBox.CheckedChanged += this.FilterToggle_CheckedChanged;
+        this.toDateBox.CheckedChanged += this.FilterToggle_CheckedChanged;
         foreach (Frequency frequency in Enum.GetValues(typeof(Frequency)))
         {
             this.scheduleDropList.Items.Add(new[] { frequency.ToString() });
@@ -429,10 +437,7 @@ public sealed partial class ScanOptionsView
     private static void LoadDate(DateFilterBox box, DateTime? date)
     {
         box.Checked = date.HasValue;
-        if (date.HasValue)
-        {
-            box.Value = date.Value;
-        }
+        box.Value = date ?? DateTime.Today;
     }
 
     // Schedule page (Protect tab)

@@ -24,6 +24,7 @@ namespace PrivacyMaster.Tests
             Assert.True(view.toleranceHours.Enabled && view.applyFilterButton.Enabled);
             Assert.True(view.defaultOptionCheck.Checked && view.extraOptionCheck.Visible && view.fromDateBox.Visible && view.toLabel.Visible);
             Assert.False(view.fromDateBox.Enabled || view.toDateBox.Enabled);
+            Assert.Equal(DateTime.Today, view.fromDateBox.Value);
 
             view.extraOptionCheck.Checked = true;
             Assert.False(view.defaultOptionCheck.Checked);
@@ -31,6 +32,9 @@ namespace PrivacyMaster.Tests
 
             Click(view.applyFilterButton);
             view.toleranceHours.Value = 12;
+            Assert.True(view.applyFilterButton.Enabled);
+            Click(view.applyFilterButton);
+            view.fromDateBox.Checked = true;
             Assert.True(view.applyFilterButton.Enabled);
         }
 

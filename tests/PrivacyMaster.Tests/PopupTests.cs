@@ -34,6 +34,7 @@ namespace PrivacyMaster.Tests
             view.filterToggle7.Checked = true;
             view.extraOptionCheck.Checked = true;
             DateTime from = view.fromDateBox.Value;
+            view.toDateBox.Value = new DateTime(2015, 7, 29);
 
             DropButton(view.toDateBox).PerformClick();
             Assert.True(view.calendarPopup.Visible);

@@ -17,6 +17,9 @@ namespace PrivacyMaster.Tests
             Assert.False(view.secondaryTextPanel.Visible);
             view.scheduleCookiesCheck.Checked = true;
             Assert.True(view.saveScheduleButton.Enabled);
+            Click(view.saveScheduleButton);
+            view.scheduleTimePicker.Value = view.scheduleTimePicker.Value.AddHours(1);
+            Assert.True(view.saveScheduleButton.Enabled);
 
             view.scheduleExtraCheck.Checked = true;
             Assert.True(view.secondaryTextPanel.Visible);
