@@ -173,6 +173,7 @@ public sealed partial class ScanOptionsView
         }
         this.scheduleDefaultCheck.CheckedChanged += this.ScheduleSettings_Changed;
         this.scheduleTimePicker.ValueChanged += this.ScheduleSettings_Changed;
+        this.secondaryTextBox.TextCommitted += this.ScheduleSettings_Changed;
         this.fromDateBox.CheckedChanged += this.FilterToggle_CheckedChanged;
         this.toDateBox.CheckedChanged += this.FilterToggle_CheckedChanged;
         foreach (Frequency frequency in Enum.GetValues(typeof(Frequency)))

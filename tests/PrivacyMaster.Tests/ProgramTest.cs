@@ -68,6 +68,11 @@ namespace PrivacyMaster.Tests
             Raise(control, "OnClick", EventArgs.Empty);
         }
 
+        protected static void PressEnter(Control control)
+        {
+            Raise(control, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
         protected static void MouseMove(Control control)
         {
             Raise(control, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));

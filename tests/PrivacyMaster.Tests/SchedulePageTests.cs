@@ -23,6 +23,10 @@ namespace PrivacyMaster.Tests
 
             view.scheduleExtraCheck.Checked = true;
             Assert.True(view.secondaryTextPanel.Visible);
+            Click(view.saveScheduleButton);
+            view.secondaryTextBox.Text = "after backup";
+            PressEnter(view.secondaryTextBox);
+            Assert.True(view.saveScheduleButton.Enabled);
             view.scheduleExtraCheck.Checked = false;
             Assert.False(view.secondaryTextPanel.Visible);
         }
