@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PrivacyMaster.Engine;
-using Util;
-using Microsoft.Win32;
-using System.Timers;
 
 namespace PrivacyMaster.Engine
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Microsoft.Win32;
 using Util;
-
 
 namespace PrivacyMaster.Engine
 {

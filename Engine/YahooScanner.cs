@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using Microsoft.Win32;
 using Util;
 
 namespace PrivacyMaster.Engine
