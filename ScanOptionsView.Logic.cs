@@ -120,8 +120,8 @@ public sealed partial class ScanOptionsView
     internal Label frequencyLabel;
     internal Label titleLabel;
     internal OptionPanel _EntriesPanel;
-    internal ImageButton leftActionButton;
-    internal ImageButton rightActionButton;
+    internal ImageButton addEntryButton;
+    internal ImageButton removeEntryButton;
     internal GlacialList entriesList;
     internal OptionPanel _ResultsPanel;
     internal GlacialList resultsList;
@@ -180,7 +180,7 @@ public sealed partial class ScanOptionsView
         {
             this.scheduleDropList.Items.Add(new[] { frequency.ToString() });
         }
-        this.rightActionButton.Enabled = false;
+        this.removeEntryButton.Enabled = false;
         this.TabButton_Click(this.Button_Clean, EventArgs.Empty);
 #if DEBUG
         this.debugButton.Visible = true;
@@ -505,7 +505,7 @@ public sealed partial class ScanOptionsView
 
     // Cookies page: the sites whose cookies are kept
 
-    private void LeftActionButton_Click(object sender, EventArgs e)
+    private void AddEntryButton_Click(object sender, EventArgs e)
     {
         string site = Interaction.InputBox("Site whose cookies are kept:", this.ProductName, string.Empty, -1, -1);
         if (site.Length == 0)
@@ -516,7 +516,7 @@ public sealed partial class ScanOptionsView
         this.SaveEntries();
     }
 
-    private void RightActionButton_Click(object sender, EventArgs e)
+    private void RemoveEntryButton_Click(object sender, EventArgs e)
     {
         this.entriesList.Items.RemoveAt(this.entriesList.SelectedIndex);
         this.SaveEntries();
@@ -524,7 +524,7 @@ public sealed partial class ScanOptionsView
 
     private void EntriesList_SelectedIndexChanged(object sender, EventArgs e)
     {
-        this.rightActionButton.Enabled = this.entriesList.SelectedIndex >= 0;
+        this.removeEntryButton.Enabled = this.entriesList.SelectedIndex >= 0;
     }
 
     private void SaveEntries()

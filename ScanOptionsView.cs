@@ -124,8 +124,8 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         this.frequencyLabel = new Label();
         this.titleLabel = new Label();
         this._EntriesPanel = new OptionPanel();
-        this.leftActionButton = new ImageButton();
-        this.rightActionButton = new ImageButton();
+        this.addEntryButton = new ImageButton();
+        this.removeEntryButton = new ImageButton();
         this.entriesList = new GlacialList();
         this._ResultsPanel = new OptionPanel();
         this.resultsList = new GlacialList();
@@ -147,8 +147,8 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         ((System.ComponentModel.ISupportInitialize)(this.scheduleHelpButton)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.saveScheduleButton)).BeginInit();
         this._EntriesPanel.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.leftActionButton)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.rightActionButton)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.addEntryButton)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.removeEntryButton)).BeginInit();
         this._ResultsPanel.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.resultsButton)).BeginInit();
         this.statusPanel.SuspendLayout();
@@ -2541,8 +2541,8 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         // 
         // _EntriesPanel
         // 
-        this._EntriesPanel.Controls.Add(this.leftActionButton);
-        this._EntriesPanel.Controls.Add(this.rightActionButton);
+        this._EntriesPanel.Controls.Add(this.addEntryButton);
+        this._EntriesPanel.Controls.Add(this.removeEntryButton);
         this._EntriesPanel.Controls.Add(this.entriesList);
         this._EntriesPanel.Location = new Point(13, 96);
         this._EntriesPanel.Name = StringResolver.Get(-1020352113);
@@ -2550,53 +2550,53 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         this._EntriesPanel.TabIndex = 23;
         this._EntriesPanel.MouseMove += new MouseEventHandler(this.Panel_MouseMove);
         // 
-        // leftActionButton
+        // addEntryButton
         // 
-        this.leftActionButton.BackColor = Color.Transparent;
-        this.leftActionButton.Checked = false;
-        this.leftActionButton.Image = LocalizedResources.GetImage027();
-        this.leftActionButton.ImageDisabled = LocalizedResources.GetImage025();
-        this.leftActionButton.ImageNormal = LocalizedResources.GetImage027();
-        this.leftActionButton.ImageOver = LocalizedResources.GetImage028();
-        this.leftActionButton.ImagePressed = LocalizedResources.GetImage026();
-        this.leftActionButton.KeepPressed = false;
-        this.leftActionButton.Location = new Point(522, 269);
-        this.leftActionButton.Name = StringResolver.Get(-1020352101);
-        this.leftActionButton.Size = new Size(100, 30);
-        this.leftActionButton.SizeMode = PictureBoxSizeMode.StretchImage;
-        this.leftActionButton.TabIndex = 34;
-        this.leftActionButton.TabStop = false;
-        this.leftActionButton.Text = StringResolver.Get(-1020348828);
-        this.leftActionButton.TextAlign = ContentAlignment.MiddleCenter;
-        this.leftActionButton.TextColor = Color.White;
-        this.leftActionButton.TextHoverColor = Color.White;
-        this.leftActionButton.TextShadowColor = Color.FromArgb(80, 255, 255, 255);
-        this.leftActionButton.TextFont = new Font(StringResolver.Get(-1020386669), 10F);
-        this.leftActionButton.Click += new EventHandler(this.LeftActionButton_Click);
+        this.addEntryButton.BackColor = Color.Transparent;
+        this.addEntryButton.Checked = false;
+        this.addEntryButton.Image = LocalizedResources.GetImage027();
+        this.addEntryButton.ImageDisabled = LocalizedResources.GetImage025();
+        this.addEntryButton.ImageNormal = LocalizedResources.GetImage027();
+        this.addEntryButton.ImageOver = LocalizedResources.GetImage028();
+        this.addEntryButton.ImagePressed = LocalizedResources.GetImage026();
+        this.addEntryButton.KeepPressed = false;
+        this.addEntryButton.Location = new Point(522, 269);
+        this.addEntryButton.Name = StringResolver.Get(-1020352101);
+        this.addEntryButton.Size = new Size(100, 30);
+        this.addEntryButton.SizeMode = PictureBoxSizeMode.StretchImage;
+        this.addEntryButton.TabIndex = 34;
+        this.addEntryButton.TabStop = false;
+        this.addEntryButton.Text = StringResolver.Get(-1020348828);
+        this.addEntryButton.TextAlign = ContentAlignment.MiddleCenter;
+        this.addEntryButton.TextColor = Color.White;
+        this.addEntryButton.TextHoverColor = Color.White;
+        this.addEntryButton.TextShadowColor = Color.FromArgb(80, 255, 255, 255);
+        this.addEntryButton.TextFont = new Font(StringResolver.Get(-1020386669), 10F);
+        this.addEntryButton.Click += new EventHandler(this.AddEntryButton_Click);
         // 
-        // rightActionButton
+        // removeEntryButton
         // 
-        this.rightActionButton.BackColor = Color.Transparent;
-        this.rightActionButton.Checked = false;
-        this.rightActionButton.Image = LocalizedResources.GetImage027();
-        this.rightActionButton.ImageDisabled = LocalizedResources.GetImage025();
-        this.rightActionButton.ImageNormal = LocalizedResources.GetImage027();
-        this.rightActionButton.ImageOver = LocalizedResources.GetImage028();
-        this.rightActionButton.ImagePressed = LocalizedResources.GetImage026();
-        this.rightActionButton.KeepPressed = false;
-        this.rightActionButton.Location = new Point(635, 269);
-        this.rightActionButton.Name = StringResolver.Get(-1020348801);
-        this.rightActionButton.Size = new Size(100, 30);
-        this.rightActionButton.SizeMode = PictureBoxSizeMode.StretchImage;
-        this.rightActionButton.TabIndex = 35;
-        this.rightActionButton.TabStop = false;
-        this.rightActionButton.Text = StringResolver.Get(-1020348853);
-        this.rightActionButton.TextAlign = ContentAlignment.MiddleCenter;
-        this.rightActionButton.TextColor = Color.White;
-        this.rightActionButton.TextHoverColor = Color.White;
-        this.rightActionButton.TextShadowColor = Color.FromArgb(80, 255, 255, 255);
-        this.rightActionButton.TextFont = new Font(StringResolver.Get(-1020386669), 10F);
-        this.rightActionButton.Click += new EventHandler(this.RightActionButton_Click);
+        this.removeEntryButton.BackColor = Color.Transparent;
+        this.removeEntryButton.Checked = false;
+        this.removeEntryButton.Image = LocalizedResources.GetImage027();
+        this.removeEntryButton.ImageDisabled = LocalizedResources.GetImage025();
+        this.removeEntryButton.ImageNormal = LocalizedResources.GetImage027();
+        this.removeEntryButton.ImageOver = LocalizedResources.GetImage028();
+        this.removeEntryButton.ImagePressed = LocalizedResources.GetImage026();
+        this.removeEntryButton.KeepPressed = false;
+        this.removeEntryButton.Location = new Point(635, 269);
+        this.removeEntryButton.Name = StringResolver.Get(-1020348801);
+        this.removeEntryButton.Size = new Size(100, 30);
+        this.removeEntryButton.SizeMode = PictureBoxSizeMode.StretchImage;
+        this.removeEntryButton.TabIndex = 35;
+        this.removeEntryButton.TabStop = false;
+        this.removeEntryButton.Text = StringResolver.Get(-1020348853);
+        this.removeEntryButton.TextAlign = ContentAlignment.MiddleCenter;
+        this.removeEntryButton.TextColor = Color.White;
+        this.removeEntryButton.TextHoverColor = Color.White;
+        this.removeEntryButton.TextShadowColor = Color.FromArgb(80, 255, 255, 255);
+        this.removeEntryButton.TextFont = new Font(StringResolver.Get(-1020386669), 10F);
+        this.removeEntryButton.Click += new EventHandler(this.RemoveEntryButton_Click);
         // 
         // entriesList
         // 
@@ -2898,8 +2898,8 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         ((System.ComponentModel.ISupportInitialize)(this.scheduleHelpButton)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.saveScheduleButton)).EndInit();
         this._EntriesPanel.ResumeLayout(false);
-        ((System.ComponentModel.ISupportInitialize)(this.leftActionButton)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.rightActionButton)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.addEntryButton)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.removeEntryButton)).EndInit();
         this._ResultsPanel.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.resultsButton)).EndInit();
         this.statusPanel.ResumeLayout(false);

@@ -16,9 +16,9 @@ namespace PrivacyMaster.Tests
             view.Button_Cookies.PerformClick();
 
             AnswerNextInputBox("example.org");
-            Click(view.leftActionButton);
+            Click(view.addEntryButton);
             AnswerNextInputBox(string.Empty);
-            Click(view.leftActionButton);
+            Click(view.addEntryButton);
 
             string[] row = Assert.Single(view.entriesList.Items);
             Assert.Equal(new[] { "example.org", "Firefox, InternetExplorer", DateTime.Today.ToString("d", CultureInfo.CurrentCulture) }, row);
@@ -32,15 +32,15 @@ namespace PrivacyMaster.Tests
             MainForm form = Start();
             ScanOptionsView view = form.OptionsView;
             view.Button_Cookies.PerformClick();
-            Assert.False(view.rightActionButton.Enabled);
+            Assert.False(view.removeEntryButton.Enabled);
 
             ClickRow(view.entriesList, 1);
             Assert.Equal(1, view.entriesList.SelectedIndex);
-            Assert.True(view.rightActionButton.Enabled);
-            Click(view.rightActionButton);
+            Assert.True(view.removeEntryButton.Enabled);
+            Click(view.removeEntryButton);
 
             Assert.Equal("a.org", Assert.Single(view.entriesList.Items)[0]);
-            Assert.False(view.rightActionButton.Enabled);
+            Assert.False(view.removeEntryButton.Enabled);
             view = Restart(form).OptionsView;
             Assert.Equal("a.org", Assert.Single(view.entriesList.Items)[0]);
         }
