@@ -106,10 +106,10 @@ public sealed partial class ScanOptionsView
     internal ImageButton scheduleHelpButton;
     internal OptionCheckBox scheduleHistoryCheck;
     internal OptionCheckBox scheduleMessengersCheck;
-    internal OptionCheckBox scheduleExtraTargetCheck;
+    internal OptionCheckBox scheduleProfilesCheck;
     internal OptionCheckBox scheduleCookiesCheck;
     internal OptionCheckBox scheduleSystemCheck;
-    internal OptionCheckBox scheduleOtherTargetCheck;
+    internal OptionCheckBox schedulePasswordsCheck;
     internal ImageButton saveScheduleButton;
     internal Label dateLabel;
     internal Label timeLabel;
@@ -164,8 +164,8 @@ public sealed partial class ScanOptionsView
             { this.scheduleMessengersCheck, Selection.ImHistory },
             { this.scheduleCookiesCheck, Selection.Cookies },
             { this.scheduleSystemCheck, Selection.LocalTraceFiles },
-            { this.scheduleOtherTargetCheck, Selection.Passwords },
-            { this.scheduleExtraTargetCheck, Selection.Profiles },
+            { this.schedulePasswordsCheck, Selection.Passwords },
+            { this.scheduleProfilesCheck, Selection.Profiles },
         };
         foreach (OptionCheckBox day in this.scheduleDays)
         {

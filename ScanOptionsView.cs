@@ -110,10 +110,10 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         this.scheduleHelpButton = new ImageButton();
         this.scheduleHistoryCheck = new OptionCheckBox();
         this.scheduleMessengersCheck = new OptionCheckBox();
-        this.scheduleExtraTargetCheck = new OptionCheckBox();
+        this.scheduleProfilesCheck = new OptionCheckBox();
         this.scheduleCookiesCheck = new OptionCheckBox();
         this.scheduleSystemCheck = new OptionCheckBox();
-        this.scheduleOtherTargetCheck = new OptionCheckBox();
+        this.schedulePasswordsCheck = new OptionCheckBox();
         this.saveScheduleButton = new ImageButton();
         this.dateLabel = new Label();
         this.timeLabel = new Label();
@@ -1848,10 +1848,10 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         this._SchedulePanel.Controls.Add(this.scheduleHelpButton);
         this._SchedulePanel.Controls.Add(this.scheduleHistoryCheck);
         this._SchedulePanel.Controls.Add(this.scheduleMessengersCheck);
-        this._SchedulePanel.Controls.Add(this.scheduleExtraTargetCheck);
+        this._SchedulePanel.Controls.Add(this.scheduleProfilesCheck);
         this._SchedulePanel.Controls.Add(this.scheduleCookiesCheck);
         this._SchedulePanel.Controls.Add(this.scheduleSystemCheck);
-        this._SchedulePanel.Controls.Add(this.scheduleOtherTargetCheck);
+        this._SchedulePanel.Controls.Add(this.schedulePasswordsCheck);
         this._SchedulePanel.Controls.Add(this.saveScheduleButton);
         this._SchedulePanel.Controls.Add(this.dateLabel);
         this._SchedulePanel.Controls.Add(this.timeLabel);
@@ -2320,30 +2320,30 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         this.scheduleMessengersCheck.TextColor = Color.White;
         this.scheduleMessengersCheck.CheckedChanged += new EventHandler(this.ScheduleSettings_Changed);
         // 
-        // scheduleExtraTargetCheck
+        // scheduleProfilesCheck
         // 
-        this.scheduleExtraTargetCheck.AutoSize = true;
-        this.scheduleExtraTargetCheck.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-        this.scheduleExtraTargetCheck.BackColor = Color.Transparent;
-        this.scheduleExtraTargetCheck.BoxStyle = OptionCheckBox.CheckStyle.Inline;
-        this.scheduleExtraTargetCheck.ForeColor = Color.White;
-        this.scheduleExtraTargetCheck.IconImage = null;
-        this.scheduleExtraTargetCheck.IconChecked = null;
-        this.scheduleExtraTargetCheck.IconUnchecked = null;
-        this.scheduleExtraTargetCheck.ImageChecked = LocalizedResources.GetImage073();
-        this.scheduleExtraTargetCheck.ImageUnchecked = LocalizedResources.GetImage080();
-        this.scheduleExtraTargetCheck.ImageCheckedHover = LocalizedResources.GetImage076();
-        this.scheduleExtraTargetCheck.ImageCheckedDisabled = LocalizedResources.GetImage075();
-        this.scheduleExtraTargetCheck.ImageUncheckedDisabled = LocalizedResources.GetImage082();
-        this.scheduleExtraTargetCheck.GlyphIndex = -1;
-        this.scheduleExtraTargetCheck.Location = new Point(132, 163);
-        this.scheduleExtraTargetCheck.Name = StringResolver.Get(-1020352429);
-        this.scheduleExtraTargetCheck.IsSwitch = false;
-        this.scheduleExtraTargetCheck.Size = new Size(85, 21);
-        this.scheduleExtraTargetCheck.TabIndex = 81;
-        this.scheduleExtraTargetCheck.Text = StringResolver.Get(-1020352455);
-        this.scheduleExtraTargetCheck.TextColor = Color.White;
-        this.scheduleExtraTargetCheck.CheckedChanged += new EventHandler(this.ScheduleSettings_Changed);
+        this.scheduleProfilesCheck.AutoSize = true;
+        this.scheduleProfilesCheck.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+        this.scheduleProfilesCheck.BackColor = Color.Transparent;
+        this.scheduleProfilesCheck.BoxStyle = OptionCheckBox.CheckStyle.Inline;
+        this.scheduleProfilesCheck.ForeColor = Color.White;
+        this.scheduleProfilesCheck.IconImage = null;
+        this.scheduleProfilesCheck.IconChecked = null;
+        this.scheduleProfilesCheck.IconUnchecked = null;
+        this.scheduleProfilesCheck.ImageChecked = LocalizedResources.GetImage073();
+        this.scheduleProfilesCheck.ImageUnchecked = LocalizedResources.GetImage080();
+        this.scheduleProfilesCheck.ImageCheckedHover = LocalizedResources.GetImage076();
+        this.scheduleProfilesCheck.ImageCheckedDisabled = LocalizedResources.GetImage075();
+        this.scheduleProfilesCheck.ImageUncheckedDisabled = LocalizedResources.GetImage082();
+        this.scheduleProfilesCheck.GlyphIndex = -1;
+        this.scheduleProfilesCheck.Location = new Point(132, 163);
+        this.scheduleProfilesCheck.Name = StringResolver.Get(-1020352429);
+        this.scheduleProfilesCheck.IsSwitch = false;
+        this.scheduleProfilesCheck.Size = new Size(85, 21);
+        this.scheduleProfilesCheck.TabIndex = 81;
+        this.scheduleProfilesCheck.Text = StringResolver.Get(-1020352455);
+        this.scheduleProfilesCheck.TextColor = Color.White;
+        this.scheduleProfilesCheck.CheckedChanged += new EventHandler(this.ScheduleSettings_Changed);
         // 
         // scheduleCookiesCheck
         // 
@@ -2395,30 +2395,30 @@ public sealed partial class ScanOptionsView : UserControl, IScanOptionsHost, IDi
         this.scheduleSystemCheck.TextColor = Color.White;
         this.scheduleSystemCheck.CheckedChanged += new EventHandler(this.ScheduleSettings_Changed);
         // 
-        // scheduleOtherTargetCheck
+        // schedulePasswordsCheck
         // 
-        this.scheduleOtherTargetCheck.AutoSize = true;
-        this.scheduleOtherTargetCheck.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-        this.scheduleOtherTargetCheck.BackColor = Color.Transparent;
-        this.scheduleOtherTargetCheck.BoxStyle = OptionCheckBox.CheckStyle.Inline;
-        this.scheduleOtherTargetCheck.ForeColor = Color.White;
-        this.scheduleOtherTargetCheck.IconImage = null;
-        this.scheduleOtherTargetCheck.IconChecked = null;
-        this.scheduleOtherTargetCheck.IconUnchecked = null;
-        this.scheduleOtherTargetCheck.ImageChecked = LocalizedResources.GetImage073();
-        this.scheduleOtherTargetCheck.ImageUnchecked = LocalizedResources.GetImage080();
-        this.scheduleOtherTargetCheck.ImageCheckedHover = LocalizedResources.GetImage076();
-        this.scheduleOtherTargetCheck.ImageCheckedDisabled = LocalizedResources.GetImage075();
-        this.scheduleOtherTargetCheck.ImageUncheckedDisabled = LocalizedResources.GetImage082();
-        this.scheduleOtherTargetCheck.GlyphIndex = -1;
-        this.scheduleOtherTargetCheck.Location = new Point(132, 100);
-        this.scheduleOtherTargetCheck.Name = StringResolver.Get(-1020352261);
-        this.scheduleOtherTargetCheck.IsSwitch = false;
-        this.scheduleOtherTargetCheck.Size = new Size(101, 21);
-        this.scheduleOtherTargetCheck.TabIndex = 80;
-        this.scheduleOtherTargetCheck.Text = StringResolver.Get(-1020352318);
-        this.scheduleOtherTargetCheck.TextColor = Color.White;
-        this.scheduleOtherTargetCheck.CheckedChanged += new EventHandler(this.ScheduleSettings_Changed);
+        this.schedulePasswordsCheck.AutoSize = true;
+        this.schedulePasswordsCheck.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+        this.schedulePasswordsCheck.BackColor = Color.Transparent;
+        this.schedulePasswordsCheck.BoxStyle = OptionCheckBox.CheckStyle.Inline;
+        this.schedulePasswordsCheck.ForeColor = Color.White;
+        this.schedulePasswordsCheck.IconImage = null;
+        this.schedulePasswordsCheck.IconChecked = null;
+        this.schedulePasswordsCheck.IconUnchecked = null;
+        this.schedulePasswordsCheck.ImageChecked = LocalizedResources.GetImage073();
+        this.schedulePasswordsCheck.ImageUnchecked = LocalizedResources.GetImage080();
+        this.schedulePasswordsCheck.ImageCheckedHover = LocalizedResources.GetImage076();
+        this.schedulePasswordsCheck.ImageCheckedDisabled = LocalizedResources.GetImage075();
+        this.schedulePasswordsCheck.ImageUncheckedDisabled = LocalizedResources.GetImage082();
+        this.schedulePasswordsCheck.GlyphIndex = -1;
+        this.schedulePasswordsCheck.Location = new Point(132, 100);
+        this.schedulePasswordsCheck.Name = StringResolver.Get(-1020352261);
+        this.schedulePasswordsCheck.IsSwitch = false;
+        this.schedulePasswordsCheck.Size = new Size(101, 21);
+        this.schedulePasswordsCheck.TabIndex = 80;
+        this.schedulePasswordsCheck.Text = StringResolver.Get(-1020352318);
+        this.schedulePasswordsCheck.TextColor = Color.White;
+        this.schedulePasswordsCheck.CheckedChanged += new EventHandler(this.ScheduleSettings_Changed);
         // 
         // saveScheduleButton
         // 

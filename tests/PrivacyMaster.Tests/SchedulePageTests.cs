@@ -57,7 +57,7 @@ namespace PrivacyMaster.Tests
             view.primaryTextBox.Text = "Nightly";
             view.scheduleHistoryCheck.Checked = true;
             view.scheduleCookiesCheck.Checked = true;
-            view.scheduleExtraTargetCheck.Checked = true;
+            view.scheduleProfilesCheck.Checked = true;
             view.scheduleChoice1.Checked = false;
             view.scheduleChoice3.Checked = true;
             view.scheduleTimePicker.Value = DateTime.Today.AddHours(23).AddMinutes(15);
@@ -74,8 +74,8 @@ namespace PrivacyMaster.Tests
 
             Assert.Equal(Selection.BrowserHistory | Selection.Cookies | Selection.Profiles, LocalSettings.ScheduleTargets);
             Assert.Equal("Nightly", view.primaryTextBox.Text);
-            Assert.True(view.scheduleHistoryCheck.Checked && view.scheduleCookiesCheck.Checked && view.scheduleExtraTargetCheck.Checked);
-            Assert.False(view.scheduleMessengersCheck.Checked || view.scheduleSystemCheck.Checked || view.scheduleOtherTargetCheck.Checked);
+            Assert.True(view.scheduleHistoryCheck.Checked && view.scheduleCookiesCheck.Checked && view.scheduleProfilesCheck.Checked);
+            Assert.False(view.scheduleMessengersCheck.Checked || view.scheduleSystemCheck.Checked || view.schedulePasswordsCheck.Checked);
             Assert.True(view.scheduleChoice3.Checked && !view.scheduleChoice1.Checked);
             Assert.Equal(DateTime.Today.AddHours(23).AddMinutes(15).TimeOfDay, view.scheduleTimePicker.Value.TimeOfDay);
             Assert.Equal(date, view.scheduleDateBox.Value);
